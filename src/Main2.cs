@@ -94,8 +94,8 @@ namespace RcPorgram
                     File.Copy(Application.ExecutablePath, "C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Porgram.exe");
                     File.Copy(Application.StartupPath + "//Pinger.exe", "C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Pinger.exe");
                     // The started copy finds the folder and takes the branch above, so this
-                    // instance exits.
-                    Process.Start("C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Porgram.exe");
+                    // instance exits. The full path keeps Mono from reading "C:" as a drive.
+                    Process.Start(Path.GetFullPath("C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Porgram.exe"));
                     Application.Exit();
                 }
             }
@@ -155,7 +155,10 @@ namespace RcPorgram
         {
             // Records "exit" in the shared file before the application ends.
             not.Yaz("pinger","starting", "exit");
-            Application.Exit();
+            // Application.Exit raises FormClosing again with ApplicationExitCall: .NET ignores
+            // that nested Exit, Mono recurses into it, so only the first call exits.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
           
         }
 
@@ -255,7 +258,8 @@ namespace RcPorgram
 
         private void carbonFiberButton5_Click(object sender, EventArgs e)
         {
-            
+            Report report = new Report();
+            report.Show();
         }
 
         private void carbonFiberButton2_Click_1(object sender, EventArgs e)

@@ -980,4 +980,28 @@ namespace RcPorgram
 
         }
     }
+
+    /// <summary>
+    /// The record at "Chat/": the pointer, the online list and the fifteen lines.
+    /// </summary>
+    class ChatVeri
+    {
+        public int chat_line { get; set; }
+        public string onlineuser { get; set; }
+        public string line1 { get; set; }
+        public string line2 { get; set; }
+        public string line3 { get; set; }
+        public string line4 { get; set; }
+        public string line5 { get; set; }
+        public string line6 { get; set; }
+        public string line7 { get; set; }
+        public string line8 { get; set; }
+        public string line9 { get; set; }
+        public string line10 { get; set; }
+        public string line11 { get; set; }
+        public string line12 { get; set; }
+        public string line13 { get; set; }
+        public string line14 { get; set; }
+        public string line15 { get; set; }
+    }
 }

@@ -1,0 +1,155 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using CS_ClassLibraryTester;
+using Newtonsoft.Json.Linq;
+using RcPorgram;
+using Xunit;
+
+namespace Porgram.Tests
+{
+    public class ChatTests : UiTest
+    {
+        private const string Joined = " joined the chat";
+
+        /// <summary>
+        /// chat2 as Main2's Chat button opens it, on a board whose pointer is at 0 unless the
+        /// record is given.
+        /// </summary>
+        private chat2 OpenChat(string record = "{\"chat_line\":0,\"onlineuser\":\"\"}")
+        {
+            Db.Put("Chat/", record);
+            Find<CarbonFiberButton>(OpenMain2(), "carbonFiberButton1").PerformClick();
+            return Opened<chat2>();
+        }
+
+        private static JToken Chat()
+        {
+            return Db.Get("Chat/");
+        }
+
+        private bool Send(chat2 chat, string text, string slot, string expected)
+        {
+            Find<TextBox>(chat, "textBox1").Text = text;
+            Find<Button>(chat, "button1").PerformClick();
+            return Until(() => (string)Chat()[slot] == expected);
+        }
+
+        /// <summary>
+        /// The join line lands in line1 and the pointer moves to 1.
+        /// </summary>
+        private static bool Joins(string name)
+        {
+            return Until(() => ((string)Chat()["line1"] ?? "").StartsWith(name + "--> ") && ((string)Chat()["line1"]).EndsWith(Joined)
+                && (int)Chat()["chat_line"] == 1 && ((string)Chat()["onlineuser"] ?? "").Contains(name + "\n"));
+        }
+
+        [Fact]
+        public void Join_OnEmptyDatabase_RetryPostsTheSeedLine()
+        {
+            chat2 chat = OpenChat("null");
+            Assert.NotNull(chat);
+            Assert.True(Until(() => Chat().Type == JTokenType.Object && (string)Chat()["line1"] == "tester--> !"), Chat().ToString());
+            Assert.Contains("Bu Geçersiz Giriştir Uygulama Çokeilir!", Boxes);
+        }
+
+        [Fact]
+        public void Send_ByButtonAndEnter_FillsConsecutiveSlotsAndRepaints()
+        {
+            chat2 chat = OpenChat();
+            Assert.True(Joins("tester"), Chat().ToString());
+            Assert.Equal("Send", Find<Button>(chat, "button1").Text);
+
+            Assert.True(Send(chat, "merhaba", "line2", "tester--> merhaba"));
+            Assert.True(Until(() => (int)Chat()["chat_line"] == 2 && Find<Label>(chat, "lineText2").Text == "tester--> merhaba"));
+            Assert.Equal("", Find<TextBox>(chat, "textBox1").Text);
+
+            TextBox box = Find<TextBox>(chat, "textBox1");
+            box.Text = "selam";
+            Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            Assert.True(Until(() => (string)Chat()["line3"] == "tester--> selam" && (int)Chat()["chat_line"] == 3), Chat().ToString());
+            Assert.True(Until(() => Find<CheckBox>(chat, "lineCheck4").Checked));
+        }
+
+        [Fact]
+        public void Link_IsMarkedWeb_AndClickingItOpensIt()
+        {
+            // Mono runs "http://www.example.com/open" from the working folder when such a file is
+            // there, so this script stands in for the browser and leaves a mark when it runs.
+            Directory.CreateDirectory("http:/www.example.com");
+            File.WriteAllText("http:/www.example.com/open", "#!/bin/sh\necho \"$0\" > opened\n");
+            Process.Start("chmod", "+x http:/www.example.com/open").WaitForExit();
+
+            chat2 chat = OpenChat();
+            Assert.True(Joins("tester"));
+            Assert.True(Send(chat, "www.example.com/open", "line2", "tester--> [WEB]www.example.com/open"));
+            Label line = Find<Label>(chat, "lineText2");
+            Assert.True(Until(() => line.Text == "tester--> [WEB]www.example.com/open"));
+
+            Raise(line, "OnClick", EventArgs.Empty);
+            Assert.StartsWith("[OK]", line.Text);
+            Assert.True(Until(() => File.Exists("opened")));
+            Assert.Contains(Boxes, text => text.StartsWith("TTT:"));
+        }
+
+        [Fact]
+        public void NameCommand_RenamesAndAnnouncesTheNewName()
+        {
+            chat2 chat = OpenChat();
+            Assert.True(Joins("tester"));
+            Find<TextBox>(chat, "textBox1").Text = "name=Ali";
+            Find<Button>(chat, "button1").PerformClick();
+            Assert.Equal("Ali", FormGiris.username);
+            Assert.Contains("Isim değiştirildi. : Ali", Boxes);
+            Assert.True(Until(() => ((string)Chat()["line2"] ?? "").StartsWith("Ali--> ") && ((string)Chat()["line2"]).EndsWith(Joined)
+                && ((string)Chat()["onlineuser"]).Contains("Ali\n")), Chat().ToString());
+        }
+
+        [Fact]
+        public void LineToTop_ResetsThePointer_AndClear_EmptiesTheLines()
+        {
+            chat2 chat = OpenChat();
+            Assert.True(Joins("tester"), Chat().ToString() + string.Join("|", Boxes));
+            string joinLine = (string)Chat()["line1"];
+
+            Find<Button>(chat, "button2").PerformClick();
+            Assert.True(Until(() => (int)Chat()["chat_line"] == 0 && (string)Chat()["line1"] == joinLine), Chat().ToString());
+
+            Find<Button>(chat, "button3").PerformClick();
+            Assert.True(Until(() => Chat()["line1"] == null && (int)Chat()["chat_line"] == 0), Chat().ToString());
+            Assert.True(Until(() => Find<Label>(chat, "lineText1").Text == ""));
+        }
+
+        [Fact]
+        public void Polling_ShowsAnotherClientsLine_AndTheOnlineList()
+        {
+            chat2 chat = OpenChat();
+            Assert.True(Joins("tester"));
+            JObject record = (JObject)Chat();
+            record["line5"] = "veli--> selam";
+            Db.Put("Chat/", record.ToString());
+            Assert.True(Until(() => Find<Label>(chat, "lineText5").Text == "veli--> selam"));
+
+            Raise(Find<Label>(chat, "online_user"), "OnClick", EventArgs.Empty);
+            Assert.Contains("Aktif: tester\n", Boxes);
+        }
+
+        [Fact]
+        public void Closing_TakesTheUserOffTheOnlineList()
+        {
+            chat2 chat = OpenChat("{\"chat_line\":0,\"onlineuser\":\"veli\\n\"}");
+            Assert.True(Joins("tester"));
+            chat.Close();
+            Assert.True(Until(() => (string)Chat()["onlineuser"] == "veli\n"), Chat().ToString());
+        }
+
+        [Fact]
+        public void UnreachableDatabase_ClosesTheWindowAfterTheRetries()
+        {
+            SetAddress(typeof(chat2), Db.ClosedPort);
+            chat2 chat = OpenChat();
+            Assert.True(Until(() => chat.IsDisposed));
+        }
+    }
+}
