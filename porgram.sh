@@ -41,7 +41,7 @@ case "${1:-}" in
     trap 'kill $db_pid $pinger_pid 2>/dev/null' EXIT
     mono "$out/Porgram.exe"
     # A first run installs a copy, starts it and exits; wait for whichever Main2 is still open.
-    while pgrep -f "mono .*Porgram.exe" > /dev/null; do
+    while pgrep -f "mono.* .*Porgram\.exe" > /dev/null; do
       sleep 1
     done
     ;;
