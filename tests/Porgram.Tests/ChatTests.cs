@@ -29,11 +29,19 @@ namespace Porgram.Tests
             return Db.Get("Chat/");
         }
 
+        /// <summary>
+        /// Waits until one read of the record passes the test.
+        /// </summary>
+        private static bool ChatBecomes(Func<JToken, bool> test)
+        {
+            return Until(() => test(Chat()));
+        }
+
         private bool Send(chat2 chat, string text, string slot, string expected)
         {
             Find<TextBox>(chat, "textBox1").Text = text;
             Find<Button>(chat, "button1").PerformClick();
-            return Until(() => (string)Chat()[slot] == expected);
+            return ChatBecomes(c => (string)c[slot] == expected);
         }
 
         /// <summary>
@@ -41,8 +49,8 @@ namespace Porgram.Tests
         /// </summary>
         private static bool Joins(string name)
         {
-            return Until(() => ((string)Chat()["line1"] ?? "").StartsWith(name + "--> ") && ((string)Chat()["line1"]).EndsWith(Joined)
-                && (int)Chat()["chat_line"] == 1 && ((string)Chat()["onlineuser"] ?? "").Contains(name + "\n"));
+            return ChatBecomes(c => ((string)c["line1"] ?? "").StartsWith(name + "--> ") && ((string)c["line1"]).EndsWith(Joined)
+                && (int)c["chat_line"] == 1 && ((string)c["onlineuser"] ?? "").Contains(name + "\n"));
         }
 
         [Fact]
@@ -50,7 +58,7 @@ namespace Porgram.Tests
         {
             chat2 chat = OpenChat("null");
             Assert.NotNull(chat);
-            Assert.True(Until(() => Chat().Type == JTokenType.Object && (string)Chat()["line1"] == "tester--> !"), Chat().ToString());
+            Assert.True(ChatBecomes(c => c.Type == JTokenType.Object && (string)c["line1"] == "tester--> !"), Chat().ToString());
             Assert.Contains("Bu Geçersiz Giriştir Uygulama Çokeilir!", Boxes);
         }
 
@@ -62,13 +70,13 @@ namespace Porgram.Tests
             Assert.Equal("Send", Find<Button>(chat, "button1").Text);
 
             Assert.True(Send(chat, "merhaba", "line2", "tester--> merhaba"));
-            Assert.True(Until(() => (int)Chat()["chat_line"] == 2 && Find<Label>(chat, "lineText2").Text == "tester--> merhaba"));
+            Assert.True(ChatBecomes(c => (int)c["chat_line"] == 2 && Find<Label>(chat, "lineText2").Text == "tester--> merhaba"));
             Assert.Equal("", Find<TextBox>(chat, "textBox1").Text);
 
             TextBox box = Find<TextBox>(chat, "textBox1");
             box.Text = "selam";
             Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
-            Assert.True(Until(() => (string)Chat()["line3"] == "tester--> selam" && (int)Chat()["chat_line"] == 3), Chat().ToString());
+            Assert.True(ChatBecomes(c => (string)c["line3"] == "tester--> selam" && (int)c["chat_line"] == 3), Chat().ToString());
             Assert.True(Until(() => Find<CheckBox>(chat, "lineCheck4").Checked));
         }
 
@@ -102,22 +110,22 @@ namespace Porgram.Tests
             Find<Button>(chat, "button1").PerformClick();
             Assert.Equal("Ali", FormGiris.username);
             Assert.Contains("Isim değiştirildi. : Ali", Boxes);
-            Assert.True(Until(() => ((string)Chat()["line2"] ?? "").StartsWith("Ali--> ") && ((string)Chat()["line2"]).EndsWith(Joined)
-                && ((string)Chat()["onlineuser"]).Contains("Ali\n")), Chat().ToString());
+            Assert.True(ChatBecomes(c => ((string)c["line2"] ?? "").StartsWith("Ali--> ") && ((string)c["line2"]).EndsWith(Joined)
+                && ((string)c["onlineuser"]).Contains("Ali\n")), Chat().ToString());
         }
 
         [Fact]
         public void LineToTop_ResetsThePointer_AndClear_EmptiesTheLines()
         {
             chat2 chat = OpenChat();
-            Assert.True(Joins("tester"), Chat().ToString() + string.Join("|", Boxes));
+            Assert.True(Joins("tester"), Chat().ToString());
             string joinLine = (string)Chat()["line1"];
 
             Find<Button>(chat, "button2").PerformClick();
-            Assert.True(Until(() => (int)Chat()["chat_line"] == 0 && (string)Chat()["line1"] == joinLine), Chat().ToString());
+            Assert.True(ChatBecomes(c => (int)c["chat_line"] == 0 && (string)c["line1"] == joinLine), Chat().ToString());
 
             Find<Button>(chat, "button3").PerformClick();
-            Assert.True(Until(() => Chat()["line1"] == null && (int)Chat()["chat_line"] == 0), Chat().ToString());
+            Assert.True(ChatBecomes(c => c["line1"] == null && (int)c["chat_line"] == 0), Chat().ToString());
             Assert.True(Until(() => Find<Label>(chat, "lineText1").Text == ""));
         }
 
@@ -141,7 +149,7 @@ namespace Porgram.Tests
             chat2 chat = OpenChat("{\"chat_line\":0,\"onlineuser\":\"veli\\n\"}");
             Assert.True(Joins("tester"));
             chat.Close();
-            Assert.True(Until(() => (string)Chat()["onlineuser"] == "veli\n"), Chat().ToString());
+            Assert.True(ChatBecomes(c => (string)c["onlineuser"] == "veli\n"), Chat().ToString());
         }
 
         [Fact]
