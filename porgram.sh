@@ -34,8 +34,10 @@ case "${1:-}" in
     database 9000 "$root/run.database.log"
     echo "database stand-in: $PORGRAM_DATABASE_URL (process $db_pid)"
     mkdir -p run && cd run
-    # The copy that Main2 installs into run/C:/Users/... finds its libraries through these.
-    export MONO_PATH=$out LD_LIBRARY_PATH=$out
+    # Mono's roaming folder (Environment.SpecialFolder.ApplicationData) is $XDG_CONFIG_HOME, here
+    # run/ itself; the copy that Main2 installs into run/Porgram_Files finds its libraries through
+    # MONO_PATH and LD_LIBRARY_PATH.
+    export XDG_CONFIG_HOME=$PWD MONO_PATH=$out LD_LIBRARY_PATH=$out
     mono "$out/Pinger.exe" &
     pinger_pid=$!
     trap 'kill $db_pid $pinger_pid 2>/dev/null' EXIT

@@ -1,8 +1,8 @@
 /*
  * The main launcher window localizes its buttons on load, then either signals the helper through
- * an INI file in the roaming folder or, when that folder is missing, copies itself and Pinger.exe
- * there, starts the copy and exits. A one-second timer polls the helper's ping_status key in the
- * same file and switches the titles between online and offline. Load failures are written to
+ * an INI file in the roaming folder or, when that folder lacks Pinger.exe, copies itself and
+ * Pinger.exe there, starts the copy and exits. A one-second timer polls the helper's ping_status key
+ * in the same file and switches the titles between online and offline. Load failures are written to
  * dbg.dll beside the executable; a Retry restart sets a flag that the next load reads once and
  * clears. The remaining buttons open other windows.
  */
@@ -24,7 +24,7 @@ namespace RcPorgram
         /// <summary>
         /// Settings file shared with the helper; every key used here is under section "pinger".
         /// </summary>
-        INIKaydet not = new INIKaydet("C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files\\Pinger.dll");
+        INIKaydet not = new INIKaydet(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files\\Pinger.dll");
         /// <summary>
         /// Debug INI next to the executable; all keys sit under section APPLICATION_ALERT.
         /// </summary>
@@ -65,8 +65,8 @@ namespace RcPorgram
                     fs.Close();
                 }
 
-                // An existing folder means this is a run after installation.
-                if (Directory.Exists("C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files"))
+                // Pinger.exe, copied last, means this is a run after a complete installation.
+                if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files//Pinger.exe"))
                 {
                     not.Yaz("pinger", "starting", "true");
                     
@@ -87,24 +87,24 @@ namespace RcPorgram
                 }
                 else
                 {
-                    // First run: the folder is new, so File.Copy without overwrite has no existing
-                    // target; a missing Pinger.exe throws and falls into the catch instead.
-                    Directory.CreateDirectory("C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files");
+                    // First run, or one whose installation stopped part way: the copy of the program
+                    // is overwritten, and a missing Pinger.exe throws and falls into the catch.
+                    Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files");
                     not.Yaz("pinger", "directory0", "not_found");
-                    File.Copy(Application.ExecutablePath, "C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Porgram.exe");
-                    File.Copy(Application.StartupPath + "//Pinger.exe", "C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Pinger.exe");
-                    // The started copy finds the folder and takes the branch above, so this
-                    // instance exits. The full path keeps Mono from reading "C:" as a drive.
-                    Process.Start(Path.GetFullPath("C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files//Porgram.exe"));
+                    File.Copy(Application.ExecutablePath, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files//Porgram.exe", true);
+                    File.Copy(Application.StartupPath + "//Pinger.exe", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files//Pinger.exe");
+                    // The started copy finds Pinger.exe and takes the branch above, so this
+                    // instance exits.
+                    Process.Start(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files//Porgram.exe");
                     Application.Exit();
                 }
             }
 
         catch (Exception x)
         {
-            // Oku returns "" for an absent key, so errors are recorded only while dbg_alert has
-            // never been written; once it reads "true" or "false", this block is skipped.
-            if (debg.Oku("APPLICATION_ALERT", "dbg_alert") == "")
+            // Errors are recorded unless a Retry restart is pending ("true"); that load only
+            // clears the flag, so the next failure is recorded and asked about again.
+            if (debg.Oku("APPLICATION_ALERT", "dbg_alert") != "true")
             {
                     debg.Yaz("APPLICATION_ALERT", "dbg_erorr", x.Message);
                    
@@ -124,6 +124,8 @@ namespace RcPorgram
                     }
 
                 }
+                else
+                    debg.Yaz("APPLICATION_ALERT", "dbg_alert", "false");
             }
         }
 
@@ -147,6 +149,7 @@ namespace RcPorgram
             if (durum == "offline")
             {
                 not.Yaz("pinger", "starting", "true");
+                carbonFiberTheme1.Text = "Porgram V1.0" + UpdateVersion.application_version + " - Offline Mode";
                 Text = "Offline Mode";
             }
         }

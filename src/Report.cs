@@ -38,6 +38,7 @@ namespace RcPorgram
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             simpleButton1.Text = "Reporting...";
+            simpleButton1.Enabled = false;
             reportgonder();
         }
         /// <summary>

@@ -10,6 +10,7 @@
  */
 using System;
 using System.Diagnostics;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using PorgramSharp;
 
@@ -163,7 +164,7 @@ namespace RcPorgram
         /// user locally without writing it back. Unlike other readers it does not retry on failure:
         /// it stops both timers, disables the form and closes it.
         /// </summary>
-        private async void onlineReload()
+        private async Task onlineReload()
         {
             try
             {
@@ -299,9 +300,8 @@ namespace RcPorgram
             if (baslangıc != "true")
             {
                 // Example: at pointer 14 the message goes to line_15 and the pointer becomes 15.
-                // The next send writes line_1 and sends 16, which checkyenile folds to 0 locally
-                // after the read-back.
-                chatline++;
+                // The next send writes line_1, so the pointer becomes 1.
+                chatline = chatline == 15 ? 1 : chatline + 1;
             }
             chatSave();
             // Repaints from the record; chatSave also calls chatOku once its own write has
@@ -762,7 +762,7 @@ namespace RcPorgram
         /// </summary>
         private async void button2_Click(object sender, EventArgs e)
         {
-            onlineReload();
+            await onlineReload();
             ChatVeri chating = new ChatVeri()
             {
                 onlineuser = onlineus,
@@ -795,7 +795,7 @@ namespace RcPorgram
         /// </summary>
         private async void button3_Click(object sender, EventArgs e)
         {
-            onlineReload();
+            await onlineReload();
             ChatVeri chating = new ChatVeri()
             {
                 chat_line = 0,
@@ -837,7 +837,9 @@ namespace RcPorgram
             try
             {
                 string webstr = lineText.Text.Replace(replace, "");
-                webstr = webstr.Replace(FormGiris.username, "");
+                // Drops the author's name, whoever posted the line, up to the first separator.
+                string[] parcalar = webstr.Split(new[] { gecis_text }, 2, StringSplitOptions.None);
+                webstr = parcalar[parcalar.Length - 1];
                 webstr = webstr.Replace(gecis_text, "");
 
 

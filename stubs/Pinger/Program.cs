@@ -3,7 +3,7 @@
  * file Porgram_Files\Pinger.dll (section "pinger"). Every second it checks whether the database at
  * PORGRAM_DATABASE_URL answers and writes ping_status = online or offline; it ends once Main2 writes
  * starting=exit on closing (an exit left from an earlier run doesn't end it). It uses the same
- * kernel32 INI functions as Main2, by the same path relative to its working folder.
+ * kernel32 INI functions as Main2, by the same path in the roaming folder.
  */
 using System;
 using System.Net.Http;
@@ -22,7 +22,7 @@ namespace Pinger
 
         static void Main()
         {
-            string dosya = "C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files\\Pinger.dll";
+            string dosya = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/Porgram_Files\\Pinger.dll";
             string adres = Environment.GetEnvironmentVariable("PORGRAM_DATABASE_URL");
             HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds(2) };
             bool calisiyor = false;

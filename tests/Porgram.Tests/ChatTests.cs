@@ -81,23 +81,39 @@ namespace Porgram.Tests
         }
 
         [Fact]
+        public void Send_PastTheLastSlot_WrapsToTheTopWithoutOverwriting()
+        {
+            chat2 chat = OpenChat("{\"chat_line\":14,\"onlineuser\":\"\"}");
+            Assert.True(ChatBecomes(c => ((string)c["line15"] ?? "").EndsWith(Joined) && (int)c["chat_line"] == 15), Chat().ToString());
+            Assert.True(Until(() => Find<CheckBox>(chat, "lineCheck1").Checked));
+            Assert.True(Send(chat, "bir", "line1", "tester--> bir"));
+            Assert.True(Until(() => Find<CheckBox>(chat, "lineCheck2").Checked), Chat().ToString());
+            Assert.True(Send(chat, "iki", "line2", "tester--> iki"), Chat().ToString());
+            Assert.Equal("tester--> bir", (string)Chat()["line1"]);
+        }
+
+        [Fact]
         public void Link_IsMarkedWeb_AndClickingItOpensIt()
         {
             // Mono runs "http://www.example.com/open" from the working folder when such a file is
-            // there, so this script stands in for the browser and leaves a mark when it runs.
+            // there, so these scripts stand in for the browser and leave a mark when they run.
             Directory.CreateDirectory("http:/www.example.com");
-            File.WriteAllText("http:/www.example.com/open", "#!/bin/sh\necho \"$0\" > opened\n");
-            Process.Start("chmod", "+x http:/www.example.com/open").WaitForExit();
+            foreach (string page in new[] { "open", "veli" })
+            {
+                File.WriteAllText("http:/www.example.com/" + page, "#!/bin/sh\ntouch \"$0.opened\"\n");
+                Process.Start("chmod", "+x http:/www.example.com/" + page).WaitForExit();
+            }
 
-            chat2 chat = OpenChat();
+            chat2 chat = OpenChat("{\"chat_line\":0,\"onlineuser\":\"\",\"line5\":\"veli--> [WEB]www.example.com/veli\"}");
             Assert.True(Joins("tester"));
             Assert.True(Send(chat, "www.example.com/open", "line2", "tester--> [WEB]www.example.com/open"));
             Label line = Find<Label>(chat, "lineText2");
-            Assert.True(Until(() => line.Text == "tester--> [WEB]www.example.com/open"));
+            Assert.True(Until(() => line.Text == "tester--> [WEB]www.example.com/open" && Find<Label>(chat, "lineText5").Text != ""));
 
+            // One click opens every link on the board, another user's too.
             Raise(line, "OnClick", EventArgs.Empty);
             Assert.StartsWith("[OK]", line.Text);
-            Assert.True(Until(() => File.Exists("opened")));
+            Assert.True(Until(() => File.Exists("http:/www.example.com/open.opened") && File.Exists("http:/www.example.com/veli.opened")));
             Assert.Contains(Boxes, text => text.StartsWith("TTT:"));
         }
 
@@ -119,10 +135,14 @@ namespace Porgram.Tests
         {
             chat2 chat = OpenChat();
             Assert.True(Joins("tester"), Chat().ToString());
-            string joinLine = (string)Chat()["line1"];
+            JObject record = (JObject)Chat();
+            string joinLine = (string)record["line1"];
+            // Another user joins; both buttons keep the list as it stands when pressed.
+            record["onlineuser"] = "tester\nveli\n";
+            Db.Put("Chat/", record.ToString());
 
             Find<Button>(chat, "button2").PerformClick();
-            Assert.True(ChatBecomes(c => (int)c["chat_line"] == 0 && (string)c["line1"] == joinLine), Chat().ToString());
+            Assert.True(ChatBecomes(c => (int)c["chat_line"] == 0 && (string)c["line1"] == joinLine && (string)c["onlineuser"] == "tester\nveli\n"), Chat().ToString());
 
             Find<Button>(chat, "button3").PerformClick();
             Assert.True(ChatBecomes(c => c["line1"] == null && (int)c["chat_line"] == 0), Chat().ToString());

@@ -31,6 +31,7 @@ namespace Porgram.Tests
         [Fact]
         public void InstalledRun_WritesStartingTrueOnLoadAndExitOnClosing()
         {
+            // The roaming folder is the test's own, not one named after the account.
             Main2 main = OpenMain2();
             Assert.Equal("true", Pinger().Oku("pinger", "starting"));
             Assert.Empty(Boxes);
@@ -58,10 +59,9 @@ namespace Porgram.Tests
         }
 
         [Fact]
-        public void LoadFailure_IsRecordedInDbgOnlyWhileNoAlertWasWritten()
+        public void LoadFailure_IsRecordedInDbgUnlessARetryRestartIsPending()
         {
             // A file where the roaming folder should be makes the first-run install throw.
-            Directory.CreateDirectory(Path.GetDirectoryName(Roaming));
             File.WriteAllText(Roaming, "");
             Main2 main = OpenMain2(installed: false);
             Assert.Equal(new[] { "Uygulama Hatası  , Uygulamayı Debug İçin Yeniden Başlatılmalı!" }, Boxes);
@@ -73,12 +73,35 @@ namespace Porgram.Tests
             Assert.False(main.IsDisposed);
             main.Dispose();
 
+            // After a Retry cycle has cleared the flag, a failure is recorded and asked about again.
             Boxes.Clear();
             File.Delete(Path.Combine(Folder, "dbg.dll"));
             Dbg.Yaz(Alert, "dbg_alert", "false");
+            OpenMain2(installed: false).Dispose();
+            Assert.Single(Boxes);
+            Assert.NotEqual("", Dbg.Oku(Alert, "dbg_erorr"));
+
+            // The load that a Retry restarted only clears the flag.
+            Boxes.Clear();
+            Dbg.Yaz(Alert, "dbg_alert", "true");
             OpenMain2(installed: false);
             Assert.Empty(Boxes);
-            Assert.Equal("", Dbg.Oku(Alert, "dbg_erorr"));
+            Assert.Equal("false", Dbg.Oku(Alert, "dbg_alert"));
+        }
+
+        [Fact]
+        public void FirstRun_StoppedPartWay_InstallsAgainOnTheNextRun()
+        {
+            // The test host has no Pinger.exe beside it, so the install stops after copying the
+            // program.
+            Assert.False(File.Exists(Application.StartupPath + "/Pinger.exe"));
+            OpenMain2(installed: false).Dispose();
+            Assert.True(File.Exists(Path.Combine(Roaming, "Porgram.exe")));
+            Assert.Single(Boxes);
+
+            OpenMain2(installed: false);
+            Assert.Equal(2, Boxes.Count);
+            Assert.Equal("", Pinger().Oku("pinger", "starting"));
         }
 
         [Fact]

@@ -20,7 +20,6 @@ namespace Porgram.Tests
 {
     public abstract class UiTest : IDisposable
     {
-        protected static readonly string Roaming = "C:/Users/" + Environment.UserName + "/Appdata/Roaming/Porgram_Files";
         protected readonly List<string> Boxes = new List<string>();
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "porgram-" + Guid.NewGuid().ToString("N"));
         private readonly string oldFolder = Environment.CurrentDirectory;
@@ -30,6 +29,8 @@ namespace Porgram.Tests
         {
             Directory.CreateDirectory(Folder);
             Environment.CurrentDirectory = Folder;
+            // Mono's roaming folder (Environment.SpecialFolder.ApplicationData).
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
             FormGiris.language = "en";
             FormGiris.username = "tester";
             foreach (Type form in new[] { typeof(chat2), typeof(Report), typeof(Updater) })
@@ -62,6 +63,14 @@ namespace Porgram.Tests
         }
 
         /// <summary>
+        /// Porgram_Files in the roaming folder, which is the test's own folder.
+        /// </summary>
+        protected string Roaming
+        {
+            get { return Path.Combine(Folder, "Porgram_Files"); }
+        }
+
+        /// <summary>
         /// The debug INI that Main2 keeps beside its executable, here in the working folder.
         /// </summary>
         protected Main2.INIKaydet Dbg
@@ -70,13 +79,16 @@ namespace Porgram.Tests
         }
 
         /// <summary>
-        /// Main2 as Program starts it; with installed true the roaming folder is already there.
+        /// Main2 as Program starts it; with installed true the roaming folder already holds Pinger.exe.
         /// Its debug INI is moved from the test host's folder to the working folder.
         /// </summary>
         protected Main2 OpenMain2(bool installed = true)
         {
             if (installed)
+            {
                 Directory.CreateDirectory(Roaming);
+                File.WriteAllText(Path.Combine(Roaming, "Pinger.exe"), "");
+            }
             Main2 main = new Main2();
             typeof(Main2).GetField("debg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, Dbg);
             main.Show();
@@ -104,7 +116,7 @@ namespace Porgram.Tests
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
-        protected static Main2.INIKaydet Pinger()
+        protected Main2.INIKaydet Pinger()
         {
             return new Main2.INIKaydet(Roaming + "\\Pinger.dll");
         }
@@ -125,6 +137,7 @@ namespace Porgram.Tests
             Until(() => false, 1000);
             closer.Dispose();
             Environment.CurrentDirectory = oldFolder;
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
             Directory.Delete(Folder, true);
         }
     }
