@@ -70,10 +70,9 @@ namespace RcPorgram
                 {
                     not.Yaz("pinger", "starting", "true");
                     
-                    string strName = debg.Oku("APPLICATION_ALERT", "dbg_alert");
                     // Set to "true" only by the Retry path below, so the notice is shown at most
                     // once after a restart and then reset to "false".
-                    if (strName == "true")
+                    if (debg.Oku("APPLICATION_ALERT", "dbg_alert") == "true")
                     {
                         // "none" was recorded when Pinger.exe was missing at the time of the
                         // failure.
@@ -330,7 +329,7 @@ namespace RcPorgram
         #endregion
     }
     /// <summary>
-    /// Entry point; starts the message loop on _0000, not on Main2.
+    /// Entry point; starts the message loop on FormBaslangic, not on Main2.
     /// </summary>
     static class Program
     {
@@ -343,7 +342,7 @@ namespace RcPorgram
             // Both settings must be applied before the first window is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new _0000());
+            Application.Run(new FormBaslangic());
 
 
         }

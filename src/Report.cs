@@ -60,8 +60,7 @@ namespace RcPorgram
                 };
                 
                 con.client = new PorgramSharp.FirebaseClient(con.config);
-                var putResponse = await con.client.VeriEkleAsync<ReportClass>("Report/" + FormGiris.username + "/", report);
-                con.response = putResponse;
+                con.response = await con.client.VeriEkleAsync<ReportClass>("Report/" + FormGiris.username + "/", report);
                 // A null result makes the Username check throw, which ends in "Error!".
                 result = con.response.ResultAs<ReportClass>();
                 if (result.Username != null)
