@@ -6,9 +6,9 @@ using System.Windows.Forms;
 
 namespace RcPorgram
 {
-    class _0000 : Form
+    class FormBaslangic : Form
     {
-        public _0000()
+        public FormBaslangic()
         {
             ShowInTaskbar = false;
             Opacity = 0;
